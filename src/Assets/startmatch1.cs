@@ -1,0 +1,22 @@
+using UnityEngine;
+
+public class startmatch1 : MonoBehaviour
+{
+	// Use this for initialization
+	void Start ()
+	{
+		
+	}
+	
+	// Update is called once per frame
+	void Update ()
+	{
+	
+	}
+
+	void OnMouseDown()
+	{
+		Application.LoadLevel ("more");
+		AdmobMIRETRA_Interstitial._showInterstitial ();
+	}
+}
